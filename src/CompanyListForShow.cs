@@ -1126,12 +1126,12 @@ namespace VeltaVex
 		}
 
 		/// <summary>
-		/// fAddress fills {0} and fUserId fills {1}. The show name is taken from TBShowName at call
-		/// time.
+		/// The format string is the GarvoNexTransactionsExportUrl setting. fAddress fills {0} and
+		/// fUserId fills {1}. The show name is taken from TBShowName at call time.
 		/// </summary>
 		public string CreateUrlForTGarvoNexTransactions(string fAddress, int fUserId)
 		{
-            string _ExportString = "http://203.0.113.10/dev/GarvoNexTransactions/{0}?UserId={1}&Authentication={2}&Show={3}";
+            string _ExportString = global::VeltaVex.Properties.Settings.Default.GarvoNexTransactionsExportUrl;
 			string sURL;
             sURL = string.Format(_ExportString, fAddress, fUserId, "AUTHENTICATION_TOKEN_PLACEHOLDER", TBShowName.Text);
 			return sURL;
@@ -1243,7 +1243,7 @@ namespace VeltaVex
 			this.ChartLeadPerDevice.XAxis.Label.Text = "Companies"; 
 			this.ChartLeadPerDevice.YAxis.Label.Text = "# Leads";
 			this.ChartLeadPerDevice.YAxis.NumberPercision = 0;
-			this.ChartLeadPerDevice.YAxis.Scale = Scale.Stacked;
+			this.ChartLeadPerDevice.YAxis.Scale = dotnetCHARTING.WinForms.Scale.Stacked;
 			this.ChartLeadPerDevice.TempDirectory = "temp";
 			this.ChartLeadPerDevice.ShadingEffectMode = ShadingEffectMode.Three;
 			this.ChartLeadPerDevice.Width = 640;
@@ -1265,7 +1265,7 @@ namespace VeltaVex
 			this.ChartSessions.XAxis.Label.Text = "Sessions"; 
 			this.ChartSessions.YAxis.Label.Text = "# time scanned";
 			this.ChartSessions.YAxis.NumberPercision = 0;
-			this.ChartSessions.YAxis.Scale = Scale.Stacked;
+			this.ChartSessions.YAxis.Scale = dotnetCHARTING.WinForms.Scale.Stacked;
 			this.ChartSessions.TempDirectory = "temp";
 			this.ChartSessions.ShadingEffectMode = ShadingEffectMode.Three;
 			this.ChartSessions.Width = 640;
@@ -1965,7 +1965,7 @@ namespace VeltaVex
 			this.ChartAttendeeScanPerCompanies.YAxis.Label.Text = "# of time scanned";
 			this.ChartAttendeeScanPerCompanies.DefaultSeries.DefaultElement.ShowValue = true;
 			this.ChartAttendeeScanPerCompanies.YAxis.NumberPercision = 0;
-			this.ChartAttendeeScanPerCompanies.YAxis.Scale = Scale.Stacked;
+			this.ChartAttendeeScanPerCompanies.YAxis.Scale = dotnetCHARTING.WinForms.Scale.Stacked;
 			this.ChartAttendeeScanPerCompanies.TempDirectory = "temp";
 			this.ChartAttendeeScanPerCompanies.ShadingEffectMode = ShadingEffectMode.Three;
 			this.ChartAttendeeScanPerCompanies.Width = 600;

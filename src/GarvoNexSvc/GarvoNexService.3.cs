@@ -9,11 +9,6 @@ namespace VeltaVex.GarvoNexSvc {
     using System.CodeDom.Compiler;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="GarvoNexServiceSoap", Namespace="http://www.scanvendor.example/GarvoNexService/")]
     public partial class GarvoNexService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
 

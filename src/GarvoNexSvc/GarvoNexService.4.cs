@@ -506,5 +506,20 @@ namespace VeltaVex.GarvoNexSvc {
             // calls cannot be matched to their requests.
             this.IsJoinSetupFileNameInRFIDShowNameAsync(fJoinSetupFileName, null);
         }
+        
+        public void IsJoinSetupFileNameInRFIDShowNameAsync(string fJoinSetupFileName, object userState) {
+            if ((this.IsJoinSetupFileNameInRFIDShowNameOperationCompleted == null)) {
+                this.IsJoinSetupFileNameInRFIDShowNameOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIsJoinSetupFileNameInRFIDShowNameOperationCompleted);
+            }
+            this.InvokeAsync("IsJoinSetupFileNameInRFIDShowName", new object[] {
+                        fJoinSetupFileName}, this.IsJoinSetupFileNameInRFIDShowNameOperationCompleted, userState);
+        }
+        
+        private void OnIsJoinSetupFileNameInRFIDShowNameOperationCompleted(object arg) {
+            if ((this.IsJoinSetupFileNameInRFIDShowNameCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.IsJoinSetupFileNameInRFIDShowNameCompleted(this, new IsJoinSetupFileNameInRFIDShowNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -544,5 +544,28 @@ namespace VeltaVex.GarvoNexSvc {
         public void spna_GetGarvoNexShowManagerUserApparatusPerShowWithServiceAsync(string fShow, string fService) {
             this.spna_GetGarvoNexShowManagerUserApparatusPerShowWithServiceAsync(fShow, fService, null);
         }
+        
+        public void spna_GetGarvoNexShowManagerUserApparatusPerShowWithServiceAsync(string fShow, string fService, object userState) {
+            if ((this.spna_GetGarvoNexShowManagerUserApparatusPerShowWithServiceOperationCompleted == null)) {
+                this.spna_GetGarvoNexShowManagerUserApparatusPerShowWithServiceOperationCompleted = new System.Threading.SendOrPostCallback(this.Onspna_GetGarvoNexShowManagerUserApparatusPerShowWithServiceOperationCompleted);
+            }
+            this.InvokeAsync("spna_GetGarvoNexShowManagerUserApparatusPerShowWithService", new object[] {
+                        fShow,
+                        fService}, this.spna_GetGarvoNexShowManagerUserApparatusPerShowWithServiceOperationCompleted, userState);
+        }
+        
+        private void Onspna_GetGarvoNexShowManagerUserApparatusPerShowWithServiceOperationCompleted(object arg) {
+            if ((this.spna_GetGarvoNexShowManagerUserApparatusPerShowWithServiceCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.spna_GetGarvoNexShowManagerUserApparatusPerShowWithServiceCompleted(this, new spna_GetGarvoNexShowManagerUserApparatusPerShowWithServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.garvonex.com/GarvoNexService/spna_GetGarvoNexSetupFileIdForShow", RequestNamespace="http://www.garvonex.com/GarvoNexService/", ResponseNamespace="http://www.garvonex.com/GarvoNexService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet spna_GetGarvoNexSetupFileIdForShow(string fShow) {
+            object[] results = this.Invoke("spna_GetGarvoNexSetupFileIdForShow", new object[] {
+                        fShow});
+            return ((System.Data.DataSet)(results[0]));
+        }
     }
 }
