@@ -182,7 +182,7 @@ namespace dotnetCHARTING.WinForms
 				Max = Math.Max(Max, Stacked ? Values.Sum() : Values.Max());
 			}
 			double Step = NiceStep(Max);
-			double Top = Math.Max(Math.Ceiling(Max / Step), 1) * Step;
+			double Top = (Math.Floor(Max / Step) + 1) * Step;
 
 			string[] Names = new string[Positions];
 			for (int p = 0; p < Positions; p++)
@@ -240,7 +240,13 @@ namespace dotnetCHARTING.WinForms
 						Base += E.YValue;
 				}
 				if (Vertical)
-					G.DrawString(Names[p], TextFont, Brushes.Black, new RectangleF(SlotX, Plot.Bottom + 3, Slot, NamesHeight), new StringFormat { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.DirectionVertical });
+				{
+					GraphicsState Turned = G.Save();
+					G.TranslateTransform(SlotX + Slot / 2F, Plot.Bottom + 3);
+					G.RotateTransform(90F);
+					G.DrawString(Names[p], TextFont, Brushes.Black, 0, -TextFont.Height / 2F);
+					G.Restore(Turned);
+				}
 				else
 					G.DrawString(Names[p], TextFont, Brushes.Black, new RectangleF(SlotX, Plot.Bottom + 2, Slot, NamesHeight), Center);
 			}
