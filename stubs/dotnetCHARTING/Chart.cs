@@ -232,7 +232,7 @@ namespace dotnetCHARTING.WinForms
 					{
 						string Text = this.FormatValue(E.YValue);
 						if (Stacked && Members.Count > 1)
-							G.DrawString(Text, TextFont, Brushes.Black, Column, Center);
+							G.DrawString(Text, TextFont, this.ColorOf(S, E, Members[m]).GetBrightness() < 0.3F ? Brushes.White : Brushes.Black, Column, Center);
 						else
 							G.DrawString(Text, TextFont, Brushes.Black, new RectangleF(X - 10, Y1 - TextFont.Height - 1, ColumnWidth + 20, TextFont.Height), Center);
 					}
