@@ -232,7 +232,7 @@ namespace dotnetCHARTING.WinForms
 					{
 						string Text = this.FormatValue(E.YValue);
 						if (Stacked && Members.Count > 1)
-							G.DrawString(Text, TextFont, this.ColorOf(S, E, Members[m]).GetBrightness() < 0.3F ? Brushes.White : Brushes.Black, Column, Center);
+							G.DrawString(Text, TextFont, IsDark(this.ColorOf(S, E, Members[m])) ? Brushes.White : Brushes.Black, Column, Center);
 						else
 							G.DrawString(Text, TextFont, Brushes.Black, new RectangleF(X - 10, Y1 - TextFont.Height - 1, ColumnWidth + 20, TextFont.Height), Center);
 					}
@@ -257,6 +257,11 @@ namespace dotnetCHARTING.WinForms
 			G.RotateTransform(-90F);
 			G.DrawString(this.YAxis.Label.Text, TextFont, Brushes.Black, new RectangleF(-Plot.Height / 2, 0, Plot.Height, AxisLabelHeight), Center);
 			G.Restore(State);
+		}
+
+		private static bool IsDark(Color C)
+		{
+			return 0.299 * C.R + 0.587 * C.G + 0.114 * C.B < 110;
 		}
 
 		/// <summary>
