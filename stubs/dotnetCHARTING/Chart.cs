@@ -225,14 +225,15 @@ namespace dotnetCHARTING.WinForms
 					int Y0 = Plot.Bottom - (int)(Base / Top * Plot.Height);
 					int Y1 = Plot.Bottom - (int)((Base + E.YValue) / Top * Plot.Height);
 					Rectangle Column = new Rectangle(X, Y1, ColumnWidth, Y0 - Y1);
-					using (SolidBrush B = new SolidBrush(this.ColorOf(S, E, Members[m])))
+					Color Fill = this.ColorOf(S, E, Members[m]);
+					using (SolidBrush B = new SolidBrush(Fill))
 						G.FillRectangle(B, Column);
 					G.DrawRectangle(Pens.DimGray, Column);
 					if (this.DefaultSeries.DefaultElement.ShowValue && E.YValue != 0)
 					{
 						string Text = this.FormatValue(E.YValue);
 						if (Stacked && Members.Count > 1)
-							G.DrawString(Text, TextFont, IsDark(this.ColorOf(S, E, Members[m])) ? Brushes.White : Brushes.Black, Column, Center);
+							G.DrawString(Text, TextFont, IsDark(Fill) ? Brushes.White : Brushes.Black, Column, Center);
 						else
 							G.DrawString(Text, TextFont, Brushes.Black, new RectangleF(X - 10, Y1 - TextFont.Height - 1, ColumnWidth + 20, TextFont.Height), Center);
 					}
