@@ -1195,6 +1195,7 @@ namespace VeltaVex
 
 		private void GetSetupFileId()
 		{
+			SetupFileId = "";
 			try
 			{
 				string show = TBShowName.Text;

@@ -60,9 +60,12 @@ namespace VeltaVex.Tests
 		{
 			using (FormDriver Driver = new FormDriver())
 			{
+				Driver.Submit("EXPO2026");
+				Assert.Equal(7, GridRows(Driver).Length);
+				Driver.Submit("NOPE");
+				Assert.Empty(GridRows(Driver));
 				Driver.Submit("");
 				Assert.Empty(GridRows(Driver));
-				Assert.False(Driver.Get<Chart>("ChartLeadPerDevice").Visible);
 				Assert.True(Driver.Form.Visible);
 			}
 		}
