@@ -1127,13 +1127,14 @@ namespace VeltaVex
 
 		/// <summary>
 		/// The format string is the GarvoNexTransactionsExportUrl setting. fAddress fills {0} and
-		/// fUserId fills {1}. The show name is taken from TBShowName at call time.
+		/// fUserId fills {1}. The show name is taken from TBShowName at call time and escaped for the
+		/// query string.
 		/// </summary>
 		public string CreateUrlForTGarvoNexTransactions(string fAddress, int fUserId)
 		{
             string _ExportString = global::VeltaVex.Properties.Settings.Default.GarvoNexTransactionsExportUrl;
 			string sURL;
-            sURL = string.Format(_ExportString, fAddress, fUserId, "AUTHENTICATION_TOKEN_PLACEHOLDER", TBShowName.Text);
+            sURL = string.Format(_ExportString, fAddress, fUserId, "AUTHENTICATION_TOKEN_PLACEHOLDER", Uri.EscapeDataString(TBShowName.Text));
 			return sURL;
 		}
 
@@ -1208,8 +1209,9 @@ namespace VeltaVex
 						SetupFileId = line["SetupFileId"].ToString();
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message, "Setup file lookup failed");
 			}
 		}
 
@@ -1395,8 +1397,9 @@ namespace VeltaVex
 			}
 
 			// Only the first series is colored. Every element belongs to it, so all bars share
-			// ColumnColor.
-			SC[0].DefaultElement.Color = ColumnColor;
+			// ColumnColor. With no rows there is no series to color.
+			if (SC.Count > 0)
+				SC[0].DefaultElement.Color = ColumnColor;
 
 			return SC;
 		}
@@ -1694,8 +1697,8 @@ namespace VeltaVex
 
 		/// <summary>
 		/// Counts Access Control values for the attendee named on the Sessions tab. It reads the
-		/// text export, not Transactions. Name matching is exact and ignores case. A record too
-		/// short for a field treats that field as "".
+		/// text export, not Transactions. Name matching is exact and ignores case. A field that a
+		/// record is too short for, or that the header lacks, is taken as "".
 		/// </summary>
 		void ComputePerAttendeeSessionsStatistics()
 		{
@@ -1710,12 +1713,12 @@ namespace VeltaVex
                 String CName = "";
 
 
-                if (TknRecords.Length > FirstNameFieldIndex) FName = TknRecords[FirstNameFieldIndex];                
-                if (TknRecords.Length > LastNameFieldIndex) CName = TknRecords[LastNameFieldIndex];
+                if ((FirstNameFieldIndex > -1) && (TknRecords.Length > FirstNameFieldIndex)) FName = TknRecords[FirstNameFieldIndex];                
+                if ((LastNameFieldIndex > -1) && (TknRecords.Length > LastNameFieldIndex)) CName = TknRecords[LastNameFieldIndex];
                 
                 if ((TBLastNameSessions.Text.ToUpper() == CName.ToUpper()) && (TBFirstNameSessions.Text.ToUpper() == FName.ToUpper()))
                 {
-                    if (TknRecords.Length > AccessControlFieldIndex )
+                    if ((AccessControlFieldIndex > -1) && (TknRecords.Length > AccessControlFieldIndex))
                     {                        
                         if (!SessionsStats.Contains(TknRecords[AccessControlFieldIndex]))
                         {
@@ -1781,6 +1784,11 @@ namespace VeltaVex
                                 {
                                     Hours = -1;
                                 }
+                            }
+                            // "12:xx AM" is hour 0.
+                            else if (Hours == 12)
+                            {
+                                Hours = 0;
                             }
                             // "12:xx PM" adds up to 24, which is folded back to hour 12.
                             if (Hours > 23)

@@ -62,6 +62,8 @@ namespace VeltaVex.Tests
 			{
 				Driver.Submit("EXPO2026");
 				Assert.Equal(7, GridRows(Driver).Length);
+				Driver.Submit("QUIETFAIR");
+				Assert.Empty(GridRows(Driver));
 				Driver.Submit("NOPE");
 				Assert.Empty(GridRows(Driver));
 				Driver.Submit("");
@@ -217,8 +219,9 @@ namespace VeltaVex.Tests
 		}
 
 		/// <summary>
-		/// An export whose header names the columns in another order and case, and that is
-		/// followed by page markup, still gives one attendee's Access Control values.
+		/// An export whose header lacks the Access Control column counts nothing. One whose
+		/// header names the columns in another order and case, and that is followed by page
+		/// markup, still gives one attendee's Access Control values.
 		/// </summary>
 		[Fact]
 		public void ExportFieldsAreFoundByHeaderWhateverTheirCase()
@@ -229,14 +232,21 @@ namespace VeltaVex.Tests
 			HttpListener Export = new HttpListener();
 			Export.Prefixes.Add("http://127.0.0.1:8732/");
 			Export.Start();
-			Export.BeginGetContext(Result =>
+			string[] Bodies = { "\"First Name\",\"Last Name\"\r\n\"Alice\",\"Martin\"",
+				"\"LAST NAME\",\"first name\",\"Access control\"\r\n\"Martin\",\"Alice\",\"VIP\"\r\n\"Martin\",\"Paul\",\"STAFF\"\r\n"
+					+ "\"Martin\",\"Alice\",\"VIP\"\r\n<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 4.01//EN\">\r\n\"Martin\",\"Alice\",\"HTML\"" };
+			int Served = 0;
+			AsyncCallback Answer = null;
+			Answer = Result =>
 			{
 				HttpListenerContext Context = Export.EndGetContext(Result);
-				byte[] Body = Encoding.UTF8.GetBytes("\"LAST NAME\",\"first name\",\"Access control\"\r\n\"Martin\",\"Alice\",\"VIP\"\r\n\"Martin\",\"Paul\",\"STAFF\"\r\n"
-					+ "\"Martin\",\"Alice\",\"VIP\"\r\n<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 4.01//EN\">\r\n\"Martin\",\"Alice\",\"HTML\"");
+				byte[] Body = Encoding.UTF8.GetBytes(Bodies[Served++]);
 				Context.Response.OutputStream.Write(Body, 0, Body.Length);
 				Context.Response.Close();
-			}, null);
+				if (Served < Bodies.Length)
+					Export.BeginGetContext(Answer, null);
+			};
+			Export.BeginGetContext(Answer, null);
 			try
 			{
 				Settings["GarvoNexTransactionsExportUrl"] = "http://127.0.0.1:8732/{0}?UserId={1}&Authentication={2}&Show={3}";
@@ -247,6 +257,10 @@ namespace VeltaVex.Tests
 					Driver.Choose("CBSessionReportChoice", "Per Attendee");
 					Driver.Type("TBFirstNameSessions", "Alice");
 					Driver.Type("TBLastNameSessions", "Martin");
+					Driver.Click("BTSubmitAttendeeSessions");
+					Assert.Equal(0, Driver.Get<Chart>("ChartSessions").SeriesCollection.Count);
+
+					Driver.Submit("EXPO2026");
 					Driver.Click("BTSubmitAttendeeSessions");
 					Assert.Equal(new[] { "VIP=2" }, FormDriver.SeriesTotals(Driver.Get<Chart>("ChartSessions")));
 				}
