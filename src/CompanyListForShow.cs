@@ -958,7 +958,7 @@ namespace VeltaVex
 
 		/// <summary>
 		/// Fills the Peak Time company list from the grid. Each entry is "Company-Device", which
-		/// ComputeGlobalPeakTime splits on '-' to find the device again.
+		/// ComputeGlobalPeakTime splits on its last '-' to find the device again.
 		/// </summary>
 		private void LoadCompCB()
 		{
@@ -1580,13 +1580,13 @@ namespace VeltaVex
 			this.ChartPeakTime.Title = "Global Lead Peak Time";
 			this.ChartPeakTime.DefaultSeries.DefaultElement.ShowValue = true;
 			
-			// A company is selected. The title uses the text before the first '-', which is the
+			// A company is selected. The title uses the text before the last '-', which is the
 			// company name.
 			if (CBCompanies.Text != " - Global - ")
 			{
 				String s = CBCompanies.Text;
 				String[] LastName = s.Split('-');
-				this.ChartPeakTime.Title += " for " + LastName[0];
+				this.ChartPeakTime.Title += " for " + String.Join("-", LastName, 0, LastName.Length - 1);
 			}
 
 			this.ChartPeakTime.XAxis.Label.Text = "Hours";
@@ -1743,14 +1743,14 @@ namespace VeltaVex
 				bool TransactionIsEligible = true;
 				String Data = line["Data"].ToString();
 
-				// The combo text must split into exactly two parts on '-'. If the company name
-				// itself contains '-', no transaction matches and the chart is all zeros.
+				// The combo text must split into at least two parts on '-'. The device id is the
+				// part after the last '-', so the company name may itself contain '-'.
 				if (CBCompanies.Text != " - Global - ")
                 {
 					string[] ParsedShowKey = CBCompanies.Text.Split('-');
-					if (ParsedShowKey.Length == 2)
+					if (ParsedShowKey.Length >= 2)
                     {
-						if (line["ApparatusId"].ToString() == ParsedShowKey[1])
+						if (line["ApparatusId"].ToString() == ParsedShowKey[ParsedShowKey.Length - 1])
                             TransactionIsEligible = true;
                         else
                             TransactionIsEligible = false;

@@ -42,12 +42,12 @@ namespace VeltaVex.Tests
 			using (FormDriver Driver = new FormDriver())
 			{
 				Driver.Submit("EXPO2026");
-				Assert.Equal(new[] { "Northwind Traders|A12|D101|9", "Contoso Labs|B07|D102|7", "Fabrikam|C03|D103|6", "Litware|A01|D104|5",
+				Assert.Equal(new[] { "Northwind Traders|A12|D101|9", "Contoso Bio-Labs|B07|D102|7", "Fabrikam|C03|D103|6", "Litware|A01|D104|5",
 					"Adatum|B15|D105|4", "Tailspin Toys|C21|D106|3", "D107|D107|D107|2" }, GridRows(Driver));
 				Assert.Equal("Bar", Driver.Get<ComboBox>("CBLPSReportChoice").Text);
 				Assert.Equal("10", Driver.Get<ComboBox>("CBNumbCompTab1").Text);
 				Assert.Equal(7, Driver.Get<Chart>("ChartLeadPerDevice").SeriesCollection[0].Elements.Count);
-				Assert.Equal(new[] { " - Global - ", "Adatum-D105", "Contoso Labs-D102", "D107-D107", "Fabrikam-D103", "Litware-D104",
+				Assert.Equal(new[] { " - Global - ", "Adatum-D105", "Contoso Bio-Labs-D102", "D107-D107", "Fabrikam-D103", "Litware-D104",
 					"Northwind Traders-D101", "Tailspin Toys-D106" }, Driver.Get<ComboBox>("CBCompanies").Items.Cast<string>());
 
 				Driver.Submit("TECHFAIR");
@@ -80,7 +80,7 @@ namespace VeltaVex.Tests
 				Chart Leads = Driver.Get<Chart>("ChartLeadPerDevice");
 				Driver.Submit("EXPO2026");
 				Assert.Equal(ChartType.Combo, Leads.Type);
-				Assert.Equal(new[] { "Northwind Traders=9", "Contoso Labs=7", "Fabrikam=6", "Litware=5", "Adatum=4", "Tailspin Toys=3", "D107=2" },
+				Assert.Equal(new[] { "Northwind Traders=9", "Contoso Bio-Labs=7", "Fabrikam=6", "Litware=5", "Adatum=4", "Tailspin Toys=3", "D107=2" },
 					FormDriver.Elements(Leads));
 				Assert.Equal(Color.LightGreen, Leads.SeriesCollection[0].DefaultElement.Color);
 
@@ -93,11 +93,11 @@ namespace VeltaVex.Tests
 				Driver.Choose("CBLPSReportChoice", "Stacked");
 				Assert.Equal(ChartType.Combo, Leads.Type);
 				Assert.Equal(dotnetCHARTING.WinForms.Scale.Stacked, Leads.YAxis.Scale);
-				Assert.Equal(new[] { "Northwind Traders=9", "Contoso Labs=7", "Fabrikam=6" }, FormDriver.SeriesTotals(Leads));
+				Assert.Equal(new[] { "Northwind Traders=9", "Contoso Bio-Labs=7", "Fabrikam=6" }, FormDriver.SeriesTotals(Leads));
 				Assert.Equal("Leads per Company. Total # of leads: 22", Leads.Title);
 
 				Driver.Choose("CBLPSReportChoice", "Bar");
-				Assert.Equal(new[] { "Northwind Traders=9", "Contoso Labs=7", "Fabrikam=6" }, FormDriver.Elements(Leads));
+				Assert.Equal(new[] { "Northwind Traders=9", "Contoso Bio-Labs=7", "Fabrikam=6" }, FormDriver.Elements(Leads));
 			}
 		}
 
@@ -115,8 +115,8 @@ namespace VeltaVex.Tests
 					new[] { 0, 8, 9, 11, 12, 13, 14, 16, 23 }.Select(Hour => Hours[Hour]));
 				Assert.Equal(36, Peak.SeriesCollection[0].Total);
 
-				Driver.Choose("CBCompanies", "Contoso Labs-D102");
-				Assert.Equal("Global Lead Peak Time for Contoso Labs", Peak.Title);
+				Driver.Choose("CBCompanies", "Contoso Bio-Labs-D102");
+				Assert.Equal("Global Lead Peak Time for Contoso Bio-Labs", Peak.Title);
 				Assert.Equal(new[] { "9 AM=1", "10 AM=1", "11 AM=1", "12 PM=1", "1 PM=2", "3 PM=1" },
 					FormDriver.Elements(Peak).Where(Hour => !Hour.EndsWith("=0")));
 			}
