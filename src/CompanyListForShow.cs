@@ -992,7 +992,7 @@ namespace VeltaVex
         /// </summary>
         private void LoadParsedData()
         {
-            ParsedData = GetWebPage(CreateUrlForTGarvoNexTransactions("GarvoNexTransactions.aspx", Convert.ToInt32(this.userId)));
+            ParsedData = GetWebPage(CreateUrlForGarvoNexTransactions("GarvoNexTransactions.aspx", Convert.ToInt32(this.userId)));
 
             // Anything from the HTML doctype on is page markup that follows the data, so it is cut
             // off.
@@ -1130,7 +1130,7 @@ namespace VeltaVex
 		/// fUserId fills {1}. The show name is taken from TBShowName at call time and escaped for the
 		/// query string.
 		/// </summary>
-		public string CreateUrlForTGarvoNexTransactions(string fAddress, int fUserId)
+		public string CreateUrlForGarvoNexTransactions(string fAddress, int fUserId)
 		{
             string _ExportString = global::VeltaVex.Properties.Settings.Default.GarvoNexTransactionsExportUrl;
 			string sURL;
@@ -1408,7 +1408,7 @@ namespace VeltaVex
 		/// Always produces 24 elements, one per hour. Hours with no scans get 0, so the x axis
 		/// keeps all 24 bars and their order.
 		/// </summary>
-		private SeriesCollection SetGlobalPeakTimeDataData(Color ColumnColor)
+		private SeriesCollection SetGlobalPeakTimeData(Color ColumnColor)
 		{
 			string LHourString = "";
 			SeriesCollection SC = new SeriesCollection();  
@@ -1584,9 +1584,8 @@ namespace VeltaVex
 			// company name.
 			if (CBCompanies.Text != " - Global - ")
 			{
-				String s = CBCompanies.Text;
-				String[] LastName = s.Split('-');
-				this.ChartPeakTime.Title += " for " + String.Join("-", LastName, 0, LastName.Length - 1);
+				String[] ParsedCompanyKey = CBCompanies.Text.Split('-');
+				this.ChartPeakTime.Title += " for " + String.Join("-", ParsedCompanyKey, 0, ParsedCompanyKey.Length - 1);
 			}
 
 			this.ChartPeakTime.XAxis.Label.Text = "Hours";
@@ -1597,7 +1596,7 @@ namespace VeltaVex
 			this.ChartPeakTime.Width = 700;
 			this.ChartPeakTime.Height = 400;
 
-			this.ChartPeakTime.SeriesCollection.Add(SetGlobalPeakTimeDataData(ColumnColor));
+			this.ChartPeakTime.SeriesCollection.Add(SetGlobalPeakTimeData(ColumnColor));
 			this.ChartPeakTime.Invalidate();
 		}
 
@@ -1710,13 +1709,13 @@ namespace VeltaVex
 				String [] TknRecords = line.Split('`');
 
                 String FName = "";
-                String CName = "";
+                String LName = "";
 
 
                 if ((FirstNameFieldIndex > -1) && (TknRecords.Length > FirstNameFieldIndex)) FName = TknRecords[FirstNameFieldIndex];                
-                if ((LastNameFieldIndex > -1) && (TknRecords.Length > LastNameFieldIndex)) CName = TknRecords[LastNameFieldIndex];
+                if ((LastNameFieldIndex > -1) && (TknRecords.Length > LastNameFieldIndex)) LName = TknRecords[LastNameFieldIndex];
                 
-                if ((TBLastNameSessions.Text.ToUpper() == CName.ToUpper()) && (TBFirstNameSessions.Text.ToUpper() == FName.ToUpper()))
+                if ((TBLastNameSessions.Text.ToUpper() == LName.ToUpper()) && (TBFirstNameSessions.Text.ToUpper() == FName.ToUpper()))
                 {
                     if ((AccessControlFieldIndex > -1) && (TknRecords.Length > AccessControlFieldIndex))
                     {                        
@@ -1747,10 +1746,10 @@ namespace VeltaVex
 				// part after the last '-', so the company name may itself contain '-'.
 				if (CBCompanies.Text != " - Global - ")
                 {
-					string[] ParsedShowKey = CBCompanies.Text.Split('-');
-					if (ParsedShowKey.Length >= 2)
+					string[] ParsedCompanyKey = CBCompanies.Text.Split('-');
+					if (ParsedCompanyKey.Length >= 2)
                     {
-						if (line["ApparatusId"].ToString() == ParsedShowKey[ParsedShowKey.Length - 1])
+						if (line["ApparatusId"].ToString() == ParsedCompanyKey[ParsedCompanyKey.Length - 1])
                             TransactionIsEligible = true;
                         else
                             TransactionIsEligible = false;
