@@ -1117,9 +1117,7 @@ namespace VeltaVex
                     }
                     else
                     {
-                        int Num = (int)TransPerDevices[DeviceId];
-                        Num++;
-                        TransPerDevices[DeviceId] = Num;
+                        TransPerDevices[DeviceId] = (int)TransPerDevices[DeviceId] + 1;
                     }
                 }
 			}
@@ -1133,9 +1131,7 @@ namespace VeltaVex
 		public string CreateUrlForGarvoNexTransactions(string fAddress, int fUserId)
 		{
             string _ExportString = global::VeltaVex.Properties.Settings.Default.GarvoNexTransactionsExportUrl;
-			string sURL;
-            sURL = string.Format(_ExportString, fAddress, fUserId, "AUTHENTICATION_TOKEN_PLACEHOLDER", Uri.EscapeDataString(TBShowName.Text));
-			return sURL;
+            return string.Format(_ExportString, fAddress, fUserId, "AUTHENTICATION_TOKEN_PLACEHOLDER", Uri.EscapeDataString(TBShowName.Text));
 		}
 
 		/// <summary>
@@ -1170,7 +1166,6 @@ namespace VeltaVex
 
 				String CompanyName = ExtractTag("<T1>", "</T1>", Data);
 				String Booth = ExtractTag("<I2>", "</I2>", Data);
-				String ContactName = ExtractTag("<N3>", "</N3>", Data);
 				
 				// The first row seen for a device wins, and later rows for the same device are
 				// ignored.
@@ -1345,7 +1340,6 @@ namespace VeltaVex
 		{
 			SeriesCollection SC = new SeriesCollection();  
 
-			int NumberOfElementBeDisplayed = Convert.ToInt32(this.CBNumbCompTab1.Text);
 			foreach (String LKey in SessionsStats.Keys)
 			{
 				Series S = new Series(); 
@@ -1383,7 +1377,6 @@ namespace VeltaVex
 
 				if ((Alocal.Cells["Company"].Value != null) && (Alocal.Cells["NumberLeads"].Value != null))
 				{
-					String AddToString = string.Format("{0} - {1}", Alocal.Cells["Company"].Value.ToString(), Alocal.Cells["Booth"].Value.ToString());
 					E.Name = Alocal.Cells["Company"].Value.ToString();
 					E.YValue = Convert.ToInt32(Alocal.Cells["NumberLeads"].Value.ToString());
 
@@ -1462,7 +1455,6 @@ namespace VeltaVex
 		private SeriesCollection SetGlobalSessionsData(Color ColumnColor)
 		{
 			SeriesCollection SC = new SeriesCollection();  
-			Int32 NumberOfSlice= Convert.ToInt32(this.CBNumbCompTab1.Text);
 			foreach(String LeKey in SessionsStats.Keys) 
 			{
 				Series S = new Series(); 
@@ -1487,7 +1479,6 @@ namespace VeltaVex
 		private SeriesCollection SetPerDeviceSessionsData(Color ColumnColor)
 		{
 			SeriesCollection SC = new SeriesCollection();  
-			Int32 NumberOfSlice= Convert.ToInt32(this.CBNumbCompTab1.Text);
 			foreach(String LeKey in SessionsStats.Keys) 
 			{
 				Series S = new Series(); 
@@ -1792,7 +1783,7 @@ namespace VeltaVex
                             // "12:xx PM" adds up to 24, which is folded back to hour 12.
                             if (Hours > 23)
                             {
-                                Hours = 12; ;
+                                Hours = 12;
                             }
                             if (Hours != -1)
                             {
